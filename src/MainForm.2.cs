@@ -206,7 +206,7 @@ namespace BralaRel
             // シリーズ追加(KeyMapInfosの配列要素を一意に定める文字にする)
             this.chart1.Series.Add(seriese_name);
             // 多角形を選択
-            this.chart1.Series[id].ChartType = SeriesChartType.Polygon;
+            this.chart1.Series[id].ChartType = SeriesChartType.Line;
             // 色の設定
             this.chart1.Series[id].IsVisibleInLegend = false;
             this.chart1.Series[id].IsValueShownAsLabel = false;
@@ -300,7 +300,7 @@ namespace BralaRel
             openFileDialog1.Title = "ファームウェアファイルを選択";
             openFileDialog1.Filter = "Hexファイル (*.hex)|*.hex|すべてのファイル (*.*)|*.*";
 
-            string exeDir = Path.GetDirectoryName(Environment.ProcessPath)
+            string exeDir = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath)
                 ?? throw new InvalidOperationException("実行ファイルのディレクトリを取得できませんでした。");
             var firmwareDir = Path.Combine(exeDir, "DATA", "firmware");
             Directory.CreateDirectory(firmwareDir);

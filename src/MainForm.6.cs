@@ -347,18 +347,6 @@ namespace BralaRel
             }
         }
 
-        public async Task RunWithOverlayAsync(Action<Action<string>> workWithUpdate, string initialMessage = "処理中です…")
-        {
-            Task work = Task.Run(() =>
-            {
-                workWithUpdate(msg =>
-                {
-                });
-            });
-
-            await work;     // 念のため
-        }
-
         private void DefectReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             var dr = new DefectReport();

@@ -163,6 +163,7 @@ namespace BralaRel
             ResisterCallbackButton(btnFunctionKey_KC_PAGE_DOWN);
             ResisterCallbackButton(btnFunctionKey_KC_NONCONVERT);
             ResisterCallbackButton(btnFunctionKey_KC_PRINT_SCREEN);
+            ResisterCallbackButton(btnFunctionKey_KC_NO);
 
             ResisterCallbackButton(btnTenkey_KC_KP_0);
             ResisterCallbackButton(btnTenkey_KC_KP_1);
@@ -295,6 +296,7 @@ namespace BralaRel
                new UIInfo {handle_btn = btnFunctionKey_KC_PAGE_DOWN },
                new UIInfo {handle_btn = btnFunctionKey_KC_NONCONVERT },
                new UIInfo {handle_btn = btnFunctionKey_KC_PRINT_SCREEN },
+               new UIInfo {handle_btn = btnFunctionKey_KC_NO },
 
                new UIInfo {handle_btn = btnTenkey_KC_KP_0 },
                new UIInfo {handle_btn = btnTenkey_KC_KP_1 },

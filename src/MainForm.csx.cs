@@ -239,6 +239,18 @@ namespace BralaRel
             // within 0–255, so this call does not throw.
             return Color.FromArgb(red, green, blue);
         }
+        public async Task RunWithOverlayAsync(Action<Action<string>> workWithUpdate, string initialMessage = "処理中です…")
+        {
+            Task work = Task.Run(() =>
+            {
+                workWithUpdate(msg =>
+                {
+                });
+            });
+
+            await work;     // 念のため
+        }
+
         /// <summary>
         /// 不具合報告ウィンドウを開く
         /// </summary>
