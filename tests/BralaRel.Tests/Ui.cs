@@ -113,7 +113,16 @@ namespace BralaRel.Tests
 
         public static T Find<T>(this Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
 
-        public static void Click(this Control root, string buttonName) => root.Find<Button>(buttonName).PerformClick();
+        /// <summary>Brings the button's tab pages to the front, as a user must, and clicks it.</summary>
+        public static void Press(this Control root, string buttonName)
+        {
+            Button button = root.Find<Button>(buttonName);
+            for (Control c = button; c.Parent != null; c = c.Parent)
+            {
+                if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+            }
+            button.PerformClick();
+        }
 
         /// <summary>Starts the main window as Program does and waits until the key map is drawn.</summary>
         public static MainForm StartMainForm()
