@@ -16,7 +16,7 @@ namespace BralaRel.Tests
     public static class Ui
     {
         public static readonly List<string> Messages = new List<string>();
-        private static readonly List<(Type Type, Action<Form> Handler)> pending = new List<(Type, Action<Form>)>();
+        private static readonly List<(Func<Form, bool> Match, Action<Form> Handler)> pending = new List<(Func<Form, bool>, Action<Form>)>();
         private static Control marshal;
 
         // Started on first use, not in a static constructor: the UI thread reads this class's fields.
@@ -87,8 +87,8 @@ namespace BralaRel.Tests
             lock (Messages) return Messages.Any(m => m.Contains(text));
         }
 
-        /// <summary>Hands the next shown form of type T (by name for the program's internal forms) to handler.</summary>
-        public static void WhenShown<T>(Action<T> handler) where T : Form => pending.Add((typeof(T), f => handler((T)f)));
+        /// <summary>Hands the next shown form that matches to handler.</summary>
+        public static void WhenShown(Func<Form, bool> match, Action<Form> handler) => pending.Add((match, handler));
 
         private static void AnswerDialogs()
         {
@@ -100,7 +100,7 @@ namespace BralaRel.Tests
                     lock (Messages) Messages.Add(form.Text + ": " + text);
                     form.BeginInvoke(new Action(form.Close));
                 }
-                var match = pending.FirstOrDefault(p => p.Type.IsInstanceOfType(form) && form.Visible);
+                var match = pending.FirstOrDefault(p => form.Visible && p.Match(form));
                 if (match.Handler != null)
                 {
                     pending.Remove(match);
