@@ -36,6 +36,11 @@ namespace BralaRel.Tests
             WriteIni(Settings("JIS", SmtpPort));
             Start($"-m pyftpdlib -i 127.0.0.1 -p {FtpPort} -u {FtpUser} -P {FtpPassword} -d {ftpDir}", null);
             Start($"-u -m smtpd -n -c DebuggingServer 127.0.0.1:{SmtpPort}", Mail);
+            AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+            {
+                File.Delete(StandIn.KeyboardState.FilePath);
+                Directory.Delete(ftpDir, true);
+            };
             WaitUntilListening(FtpPort);
             WaitUntilListening(SmtpPort);
         }
