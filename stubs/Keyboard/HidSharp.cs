@@ -28,8 +28,6 @@ namespace HidSharp
     {
         public const int ReportLength = 65;
 
-        public int GetMaxInputReportLength() => ReportLength;
-
         public int GetMaxOutputReportLength() => ReportLength;
 
         public bool TryOpen(out HidStream stream)

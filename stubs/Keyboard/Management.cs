@@ -29,11 +29,11 @@ namespace System.Management
             List<ManagementBaseObject> devices = new List<ManagementBaseObject>();
             if (state.Mode == "running")
             {
-                devices.Add(new ManagementBaseObject($@"USB\VID_{KeyboardState.VendorId:X4}&PID_{KeyboardState.ProductId:X4}\{state.Serial}", "HidUsb", "USB Input Device"));
+                devices.Add(new ManagementBaseObject($@"USB\VID_{KeyboardState.VendorId:X4}&PID_{KeyboardState.ProductId:X4}\{state.Serial}", "HidUsb"));
             }
             else if (state.Mode == "dfu")
             {
-                devices.Add(new ManagementBaseObject($@"USB\VID_{KeyboardState.VendorId:X4}&PID_{KeyboardState.DfuProductId:X4}\{state.Serial}", "WinUSB", "STM32  BOOTLOADER"));
+                devices.Add(new ManagementBaseObject($@"USB\VID_{KeyboardState.VendorId:X4}&PID_{KeyboardState.DfuProductId:X4}\{state.Serial}", "WinUSB"));
             }
             Match like = Regex.Match(query, @"DeviceID\s+LIKE\s+'(.*)'", RegexOptions.IgnoreCase);
             if (like.Success)
@@ -58,8 +58,6 @@ namespace System.Management
             this.objects = objects;
         }
 
-        public int Count => objects.Count;
-
         public IEnumerator GetEnumerator() => objects.GetEnumerator();
 
         public void Dispose()
@@ -71,9 +69,9 @@ namespace System.Management
     {
         private readonly Dictionary<string, object> properties;
 
-        internal ManagementBaseObject(string deviceId, string service, string name)
+        internal ManagementBaseObject(string deviceId, string service)
         {
-            properties = new Dictionary<string, object> { ["DeviceID"] = deviceId, ["Service"] = service, ["Name"] = name };
+            properties = new Dictionary<string, object> { ["DeviceID"] = deviceId, ["Service"] = service };
         }
 
         public object this[string propertyName] => properties[propertyName];

@@ -62,6 +62,7 @@ namespace BralaRel.Tests
                 Assert.Equal("bralarel-chosen", form.Find<TextBox>("tbFW_FirmwareFilePath").Text);
                 Assert.Equal(TestSetup.Hex, File.ReadAllText(Path.Combine(FirmwareDir, "bralarel-chosen.hex")));
             });
+            File.Delete(chosen);
         }
 
         [Fact]
