@@ -12,6 +12,11 @@ namespace BralaRel
         private static string ExeDir => Path.GetDirectoryName(Application.ExecutablePath)!;
 
         /// <summary>
+        /// 書き込むファームウェアの置き場所（exe と同じフォルダの DATA/firmware）
+        /// </summary>
+        public static string FirmwareDir => Path.Combine(ExeDir, "DATA", "firmware");
+
+        /// <summary>
         /// nBOOT0=0：次の起動で DFU ブートローダ（更新モード）へ
         /// </summary>
         public static bool openUpdateMode()
@@ -32,7 +37,7 @@ namespace BralaRel
         /// </summary>
         public static bool WriteBinToSTM32(string firmware_id)
         {
-            return RunProgrammer($"-c port=USB1 -w \"{Path.Combine(ExeDir, "DATA", "firmware", firmware_id + ".hex")}\" -v");
+            return RunProgrammer($"-c port=USB1 -w \"{Path.Combine(FirmwareDir, firmware_id + ".hex")}\" -v");
         }
 
         /// <summary>

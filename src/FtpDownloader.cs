@@ -41,13 +41,12 @@ namespace BralaRel
         /// </summary>
         public static bool Control(string firmware_id)
         {
-            string firmwareDir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath)!, "DATA", "firmware");
-            Directory.CreateDirectory(firmwareDir);
+            Directory.CreateDirectory(FirmwareUpdater.FirmwareDir);
             try
             {
                 using (WebResponse response = Request(ServerUrl + firmware_id + ".hex", WebRequestMethods.Ftp.DownloadFile, loginUser, loginPassword).GetResponse())
                 using (Stream source = response.GetResponseStream())
-                using (FileStream file = File.Create(Path.Combine(firmwareDir, firmware_id + ".hex")))
+                using (FileStream file = File.Create(Path.Combine(FirmwareUpdater.FirmwareDir, firmware_id + ".hex")))
                 {
                     source.CopyTo(file);
                 }
