@@ -501,6 +501,7 @@ namespace BralaRel
                 // addresses, and a layer value L adds 1 + L. Example: id 2 on layer 3 gives 2 * 10
                 // + 1 + 3 = 24.
                 LoadedKeyMapInfos[id].info.addr_image = (ushort)(id * 10 + 1 + LoadedKeyMapInfos[id].SelectedLayer);
+                chart1.Invalidate();
             }
         }      
 
@@ -608,6 +609,7 @@ namespace BralaRel
                 }
 
             }
+            chart1.Invalidate();
         }
     }
 }

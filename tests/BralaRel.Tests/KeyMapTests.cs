@@ -11,6 +11,15 @@ namespace BralaRel.Tests
         private static void Raise(Control control, string method, EventArgs e) =>
             control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
 
+        /// <summary>Counts chart1's Paint events from now on, after the paints already due have run.</summary>
+        private static int[] CountPaints(MainForm form)
+        {
+            Application.DoEvents();
+            var count = new int[1];
+            form.Find<Control>("chart1").Paint += (s, e) => count[0]++;
+            return count;
+        }
+
         [Fact]
         public void Start_selects_the_serial_and_draws_layer_0()
         {
@@ -77,7 +86,9 @@ namespace BralaRel.Tests
             Ui.Run(() =>
             {
                 var form = Ui.StartMainForm();
+                var paints = CountPaints(form);
                 Ui.ClickKey(form, 14);
+                Ui.WaitFor(() => paints[0] > 0, 5);
                 Assert.Equal("3100", form.Find<TextBox>("tbKeyMap_SelectedKeyXPOS").Text);
                 Assert.Equal("6900", form.Find<TextBox>("tbKeyMap_SelectedKeyYPOS").Text);
                 Assert.Equal("1800", form.Find<TextBox>("tbKeyMap_SelectedKeyXWidth").Text);
@@ -100,7 +111,9 @@ namespace BralaRel.Tests
                 form.Press("btnBasicKey_KC_A");
                 Ui.ClickKey(form, 14);
                 form.Find<TextBox>("tbKeyMap_SelectedKeyXPOS").Text = "3150";
+                var paints = CountPaints(form);
                 form.Press("btnKeymapUpdateMap");
+                Ui.WaitFor(() => paints[0] > 0, 5);
                 Assert.Equal("A", Label(form, 14));
                 var keyboard = StandIn.KeyboardState.Load();
                 Assert.Equal(0x04, keyboard.Params[(4, 141)][3]);   // key 14, layer 1
