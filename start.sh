@@ -17,3 +17,5 @@ printf ':0400000001020304F2\n:00000001FF\n' > "$ftp/00012.hex"
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
 cd src/bin/Debug/net48
 MONO_IOMAP=all mono BralaRel.exe
+# The restart button (Application.Restart) starts BralaRel.exe again from this folder: keep the servers until it ends too.
+while pgrep -f "$(pwd -P)/BralaRel.exe" >/dev/null; do sleep 1; done
