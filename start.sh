@@ -2,7 +2,8 @@
 # Starts BralaRel here: builds it (on Linux with the stand-ins of stubs/), starts the local firmware
 # server (FTP, user bralarel, password bralarel, serving 00012.hex) and mail server (SMTP) that
 # src/DATA/ini/setting.ini points at, and runs the program under Mono on $DISPLAY (an Xvfb display
-# :99 is started when none is set). Needs mono-complete, xvfb and python3-pyftpdlib (see .ci/run).
+# :99 is started when none is set). Needs mono-complete, xvfb and python3-pyftpdlib (see .ci/run), and
+# procps for pgrep.
 set -eu
 cd "$(dirname "$0")"
 dotnet build src/BralaRel.csproj -nologo -v quiet
