@@ -350,11 +350,11 @@ namespace BralaRel
                 float centerY = (points[0].Y + points[1].Y + points[2].Y + points[3].Y) / 4f;
 
                 // 塗りつぶし用のブラシ
-                var brush = new SolidBrush(LoadedKeyMapInfos[pageIndex].BodyColor);
+                using var brush = new SolidBrush(LoadedKeyMapInfos[pageIndex].BodyColor);
                 e.Graphics.FillPolygon(brush, points);
 
                 // ポリゴンの枠線を描画
-                var pen = new Pen(LoadedKeyMapInfos[pageIndex].BorderColor);
+                using var pen = new Pen(LoadedKeyMapInfos[pageIndex].BorderColor);
                 e.Graphics.DrawPolygon(pen, points);
 
                 // キー名テキストを描画
@@ -365,7 +365,7 @@ namespace BralaRel
                     textBrush = Brushes.White;
                 }
                 // フォント設定（サイズ 12、太字）
-                Font font = new Font("Consolas", 12f, FontStyle.Bold);
+                using Font font = new Font("Consolas", 12f, FontStyle.Bold);
                 SizeF textSize = e.Graphics.MeasureString(text, font);
 
                 // PointF位置を調整（テキスト中央）
@@ -386,6 +386,9 @@ namespace BralaRel
             OnChartClick(xValue, yValue); // 変換された値を渡す
         }
 
+        // テキストボックスが表示しているキー（最後にクリックしたキー）
+        private int lastClickedKeyIndex = -1;
+
         private void OnChartClick(double x, double y)
         {
             // 押されたキーのインデックスを特定
@@ -401,6 +404,7 @@ namespace BralaRel
                 tbKeyMap_SelectedKeyYWidth.Text = KeyMapInfos[iPressedKeyIndex].y_width.val.ToString();
                 tbKeyMap_SelectedKeyColor.Text = KeyMapInfos[iPressedKeyIndex].key_color.val.ToString();
 
+                lastClickedKeyIndex = iPressedKeyIndex;
                 LoadedKeyMapInfos[iPressedKeyIndex].IsKeyMapSelected = true;
                 LoadedKeyMapInfos[iPressedKeyIndex].BorderColor = System.Drawing.Color.LightGreen;
 
@@ -426,6 +430,13 @@ namespace BralaRel
                 case 2:
                     MessageBox.Show("デバイスがアップデートモードとなってます", "モードエラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
+            }
+
+            //選択中のキーがあれば、テキストボックスは全て0～65535の整数でなければ何も送らない
+            if (LoadedKeyMapInfos.Any(k => k.update_flg) && !new[] { tbKeyMap_SelectedKeyXPOS, tbKeyMap_SelectedKeyYPOS, tbKeyMap_SelectedKeyTheta, tbKeyMap_SelectedKeyXWidth, tbKeyMap_SelectedKeyYWidth, tbKeyMap_SelectedKeyColor }.All(tb => ushort.TryParse(tb.Text, out _)))
+            {
+                MessageBox.Show("座標・角度・サイズ・色には0～65535の整数を入力してください", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
             //今選択しているキーの情報だけ更新する
@@ -458,6 +469,8 @@ namespace BralaRel
                     }
 
                     KeymapFunc.SendKeyboardParams(4, LoadedKeyMapInfos[i].info);
+                    //テキストボックスの値は最後にクリックしたキーにだけ書く
+                    if (i != lastClickedKeyIndex) continue;
 
                     {
                         KeyInfoParameter para = default(KeyInfoParameter);

@@ -4,8 +4,8 @@
  * stores its layer number in every loaded key and reloads the map. A key-code button fills the
  * shared SelectedKeyMapInfos with that key's HID code. Clicking a drawn key loads its geometry
  * into the text boxes and flags it. The update button checks that the device is present, copies
- * SelectedKeyMapInfos and the text-box values into each flagged key, and sends them one parameter
- * at a time.
+ * SelectedKeyMapInfos into each flagged key and the text-box values into the last clicked one,
+ * and sends them one parameter at a time.
  */
 using System.Dynamic;
 using System.Text.Json;
@@ -433,10 +433,10 @@ namespace BralaRel
 
                 // The body is filled before the outline is drawn, so the border stays visible over
                 // it. OnChartClick sets BorderColor to light green to mark a clicked key.
-                var p = new SolidBrush(LoadedKeyMapInfos[i].BodyColor);
+                using var p = new SolidBrush(LoadedKeyMapInfos[i].BodyColor);
                 e.Graphics.FillPolygon(p, corners);     // 色塗り
 
-                var myPen = new Pen(LoadedKeyMapInfos[i].BorderColor);
+                using var myPen = new Pen(LoadedKeyMapInfos[i].BorderColor);
                 e.Graphics.DrawPolygon(myPen, corners); // 四角で囲む
 
                 var drawText = LoadedKeyMapInfos[i].draw_text;
@@ -448,7 +448,7 @@ namespace BralaRel
                 {
                     foreColor = Brushes.White;
                 }
-                Font font = new Font("Consolas", 12, FontStyle.Bold);
+                using Font font = new Font("Consolas", 12, FontStyle.Bold);
                 var textSize = e.Graphics.MeasureString(drawText, font);
                 // Subtracting half the measured text size puts the middle of the text, not its
                 // top-left corner, on the centre point.
@@ -475,6 +475,9 @@ namespace BralaRel
             OnChartClick(chartX, chartY);
         }
 
+        // The key whose geometry the text boxes show: the last one clicked.
+        private int lastClickedKeyIndex = -1;
+
         private void OnChartClick(double x, double y)
         {
             // FindHitKeyIndex returns an index into LoadedKeyMapInfos, and -1 is treated as no key
@@ -492,8 +495,9 @@ namespace BralaRel
                 tbKeyMap_SelectedKeyColor.Text = KeyMapInfos[id].key_color.val.ToString();
 
                 // Flags accumulate, because nothing here clears earlier keys. After clicks on
-                // several keys, the next update writes the same key code and the same box values
-                // to all of them.
+                // several keys, the next update writes the same key code to all of them and the
+                // box values to this one.
+                lastClickedKeyIndex = id;
                 LoadedKeyMapInfos[id].IsKeyMapSelected = true;
                 LoadedKeyMapInfos[id].BorderColor = Color.LightGreen;
                 LoadedKeyMapInfos[id].update_flg = true;
@@ -528,8 +532,16 @@ namespace BralaRel
                     break;
             }
 
+            // When a key is flagged, each box must hold an integer from 0 to 65535; otherwise
+            // nothing is sent.
+            if (LoadedKeyMapInfos.Any(k => k.update_flg) && !new[] { tbKeyMap_SelectedKeyXPOS, tbKeyMap_SelectedKeyYPOS, tbKeyMap_SelectedKeyTheta, tbKeyMap_SelectedKeyXWidth, tbKeyMap_SelectedKeyYWidth, tbKeyMap_SelectedKeyColor }.All(tb => UInt16.TryParse(tb.Text, out _)))
+            {
+                MessageBox.Show("座標・角度・サイズ・色には0～65535の整数を入力してください", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             // Only keys flagged by a chart click are written. Each flagged key gets the same
-            // SelectedKeyMapInfos and the same text-box values.
+            // SelectedKeyMapInfos; the text-box values go to the last clicked key alone.
             for (int i = 0; i < left_key_num; i++)
             {
                 // データ更新処理
@@ -565,16 +577,17 @@ namespace BralaRel
                     }
 
                     // The key-code entry is sent first, at the address set on the chart click. The
-                    // six geometry values follow at fixed offsets.
+                    // six geometry values follow at fixed offsets, for the key the boxes show.
                     KeymapFunc.SendKeyboardParams(4, LoadedKeyMapInfos[i].info);
+                    if (i != lastClickedKeyIndex) continue;
 
                     // Each geometry value is sent as its own KeyInfoParameter with only val and
                     // addr_image set. The offsets 5 to 10 within the key's block follow the layer
                     // entry. Example: for i = 2, x_pos goes to 2 * 10 + 1 + 4 = 25 and key_color
                     // to 2 * 10 + 1 + 9 = 30.
                     SMSLbridge.KeyInfoParameter x_pos = new();
-                    // Each box must hold an integer from 0 to 65535, or UInt16.Parse throws.
-                    // Unless edited, the boxes hold the values loaded by the last chart click.
+                    // The boxes were checked above. Unless edited, they hold the values loaded by
+                    // the last chart click.
                     x_pos.val = UInt16.Parse(tbKeyMap_SelectedKeyXPOS.Text);
                     x_pos.addr_image = (ushort)(i * 10 + 1 + 4);
                     KeymapFunc.SendKeyboardParams(4, x_pos);
@@ -602,8 +615,8 @@ namespace BralaRel
                     SMSLbridge.KeyInfoParameter key_color = new();
                     key_color.val = UInt16.Parse(tbKeyMap_SelectedKeyColor.Text);
                     key_color.addr_image = (ushort)(i * 10 + 1 + 9);
-                    // This is the last of seven sends for the key. The next flagged key repeats
-                    // the whole sequence with its own index.
+                    // This is the last of seven sends for the last clicked key. Other flagged keys
+                    // get only the first.
                     KeymapFunc.SendKeyboardParams(4, key_color);
 
                 }

@@ -131,6 +131,30 @@ namespace BralaRel.Tests
         }
 
         [Fact]
+        public void Update_refuses_a_box_that_is_no_number_and_gives_the_boxes_to_the_last_clicked_key_alone()
+        {
+            Ui.Run(() =>
+            {
+                var form = Ui.StartMainForm();
+                form.Press("btnBasicKey_KC_A");
+                Ui.ClickKey(form, 14);
+                Ui.ClickKey(form, 15);
+                var x = form.Find<TextBox>("tbKeyMap_SelectedKeyXPOS");
+                x.Text = "";
+                form.Press("btnKeymapUpdateMap");
+                Ui.WaitForMessage("入力エラー");
+                Assert.Equal(0x14, StandIn.KeyboardState.Load().Params[(4, 140)][3]);   // nothing sent
+                x.Text = "5100";
+                form.Press("btnKeymapUpdateMap");
+                var keyboard = StandIn.KeyboardState.Load();
+                Assert.Equal(0x04, keyboard.Params[(4, 140)][3]);
+                Assert.Equal(0x04, keyboard.Params[(4, 150)][3]);
+                Assert.Equal(5100, keyboard.Params[(4, 154)][3]);
+                Assert.Equal(3100, keyboard.Params[(4, 144)][3]);   // key 14 keeps its place
+            });
+        }
+
+        [Fact]
         public void Load_and_update_refuse_an_unplugged_keyboard_and_one_in_update_mode()
         {
             Ui.Run(() =>
