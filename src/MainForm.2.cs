@@ -47,6 +47,7 @@ namespace BralaRel
                                 }
                                 else
                                 {
+                                    MessageBox.Show("デバイスからキー設定を読み出せませんでした", "通信エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     return;//通信エラー時は中断
                                 }
                             }

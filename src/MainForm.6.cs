@@ -227,7 +227,7 @@ namespace BralaRel
 
         private void AppInfoToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AboutBox ab = new AboutBox();
+            using AboutBox ab = new AboutBox();
             ab.ShowDialog();
             return;
         }
@@ -246,7 +246,7 @@ namespace BralaRel
             double heightY = widthX * ((double)height / width);
 
             area.AxisY.Minimum = -10;
-            area.AxisY.Maximum = heightY;
+            area.AxisY.Maximum = heightY - 10;
         }
 
         /// <summary>

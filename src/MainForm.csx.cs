@@ -186,7 +186,7 @@ namespace BralaRel
         {
             // ShowDialog makes the about box modal, so the main form cannot be used until it is
             // closed.
-            AboutBox box = new AboutBox();
+            using AboutBox box = new AboutBox();
             box.ShowDialog();
         }
         //メソッド：グラフのアスペクト比を変更
@@ -217,9 +217,8 @@ namespace BralaRel
             // Y軸の範囲を設定
             chartArea.AxisY.Minimum = -10;
             // Worked example: with X from 0 to 200 and a 400x300 client area, the aspect ratio is
-            // 0.75 and yRange is 150, so Y runs from -10 to 150. Because the minimum is fixed at
-            // -10, the shown Y span is yRange plus 10.
-            chartArea.AxisY.Maximum = yRange;
+            // 0.75 and yRange is 150, so Y runs from -10 to 140 and the shown Y span is yRange.
+            chartArea.AxisY.Maximum = yRange - 10;
         }
         /// <summary>
         /// Unpacks a 16-bit RGB565 value: the top 5 bits are red, the middle 6 bits green and the
