@@ -494,8 +494,8 @@ namespace BralaRel
             Text = "BralaRel";
             FormClosing += MainForm_Closing;
             tabControl1.ResumeLayout(false);
-            btnOption_Restart1.ResumeLayout(false);
-            btnOption_Restart1.PerformLayout();
+            tbpKeymap.ResumeLayout(false);
+            tbpKeymap.PerformLayout();
             tabControl2.ResumeLayout(false);
             tabPage1.ResumeLayout(false);
             tabPage2.ResumeLayout(false);

@@ -6,7 +6,7 @@ namespace BralaRel
 private void InitializeComponent()
 {
 this.tabControl1 = new System.Windows.Forms.TabControl();
-this.btnOption_Restart1 = new System.Windows.Forms.TabPage();
+this.tbpKeymap = new System.Windows.Forms.TabPage();
 this.label11 = new System.Windows.Forms.Label();
 this.tbKeyMap_SelectedKeyColor = new System.Windows.Forms.TextBox();
 this.label9 = new System.Windows.Forms.Label();
@@ -274,7 +274,7 @@ this.label1 = new System.Windows.Forms.Label();
 this.btnFW_RunningMode = new System.Windows.Forms.Button();
 this.btnFW_UpdateMode = new System.Windows.Forms.Button();
 this.tabControl1.SuspendLayout();
-this.btnOption_Restart1.SuspendLayout();
+this.tbpKeymap.SuspendLayout();
 this.tabControl2.SuspendLayout();
 this.tabPage1.SuspendLayout();
 this.tabPage2.SuspendLayout();
@@ -304,7 +304,7 @@ this.SuspendLayout();
 // 
 // tabControl1
 // 
-this.tabControl1.Controls.Add(this.btnOption_Restart1);
+this.tabControl1.Controls.Add(this.tbpKeymap);
 this.tabControl1.Controls.Add(this.tbpFWupdate);
 this.tabControl1.Controls.Add(this.tbpLED);
 this.tabControl1.Controls.Add(this.tbpOption);
@@ -318,37 +318,37 @@ this.tabControl1.SelectedIndex = 0;
 this.tabControl1.Size = new System.Drawing.Size(954, 686);
 this.tabControl1.TabIndex = 0;
 // 
-// btnOption_Restart1
+// tbpKeymap
 // 
-this.btnOption_Restart1.BackColor = System.Drawing.SystemColors.Control;
-this.btnOption_Restart1.Controls.Add(this.label11);
-this.btnOption_Restart1.Controls.Add(this.tbKeyMap_SelectedKeyColor);
-this.btnOption_Restart1.Controls.Add(this.label9);
-this.btnOption_Restart1.Controls.Add(this.tbKeyMap_SelectedKeyYWidth);
-this.btnOption_Restart1.Controls.Add(this.label10);
-this.btnOption_Restart1.Controls.Add(this.tbKeyMap_SelectedKeyXWidth);
-this.btnOption_Restart1.Controls.Add(this.label8);
-this.btnOption_Restart1.Controls.Add(this.tbKeyMap_SelectedKeyTheta);
-this.btnOption_Restart1.Controls.Add(this.label7);
-this.btnOption_Restart1.Controls.Add(this.tbKeyMap_SelectedKeyYPOS);
-this.btnOption_Restart1.Controls.Add(this.label6);
-this.btnOption_Restart1.Controls.Add(this.tbKeyMap_SelectedKeyXPOS);
-this.btnOption_Restart1.Controls.Add(this.btnKeymapUpdateMap);
-this.btnOption_Restart1.Controls.Add(this.tabControl2);
-this.btnOption_Restart1.Controls.Add(this.btnKeyMapLayer_3);
-this.btnOption_Restart1.Controls.Add(this.btnKeyMapLayer_2);
-this.btnOption_Restart1.Controls.Add(this.btnKeymapLoadMap);
-this.btnOption_Restart1.Controls.Add(this.btnKeyMapLayer_1);
-this.btnOption_Restart1.Controls.Add(this.label4);
-this.btnOption_Restart1.Controls.Add(this.btnKeyMapLayer_0);
-this.btnOption_Restart1.Controls.Add(this.chart1);
-this.btnOption_Restart1.Location = new System.Drawing.Point(4, 24);
-this.btnOption_Restart1.Margin = new System.Windows.Forms.Padding(4);
-this.btnOption_Restart1.Name = "btnOption_Restart1";
-this.btnOption_Restart1.Padding = new System.Windows.Forms.Padding(4);
-this.btnOption_Restart1.Size = new System.Drawing.Size(946, 658);
-this.btnOption_Restart1.TabIndex = 0;
-this.btnOption_Restart1.Text = "キーマップ";
+this.tbpKeymap.BackColor = System.Drawing.SystemColors.Control;
+this.tbpKeymap.Controls.Add(this.label11);
+this.tbpKeymap.Controls.Add(this.tbKeyMap_SelectedKeyColor);
+this.tbpKeymap.Controls.Add(this.label9);
+this.tbpKeymap.Controls.Add(this.tbKeyMap_SelectedKeyYWidth);
+this.tbpKeymap.Controls.Add(this.label10);
+this.tbpKeymap.Controls.Add(this.tbKeyMap_SelectedKeyXWidth);
+this.tbpKeymap.Controls.Add(this.label8);
+this.tbpKeymap.Controls.Add(this.tbKeyMap_SelectedKeyTheta);
+this.tbpKeymap.Controls.Add(this.label7);
+this.tbpKeymap.Controls.Add(this.tbKeyMap_SelectedKeyYPOS);
+this.tbpKeymap.Controls.Add(this.label6);
+this.tbpKeymap.Controls.Add(this.tbKeyMap_SelectedKeyXPOS);
+this.tbpKeymap.Controls.Add(this.btnKeymapUpdateMap);
+this.tbpKeymap.Controls.Add(this.tabControl2);
+this.tbpKeymap.Controls.Add(this.btnKeyMapLayer_3);
+this.tbpKeymap.Controls.Add(this.btnKeyMapLayer_2);
+this.tbpKeymap.Controls.Add(this.btnKeymapLoadMap);
+this.tbpKeymap.Controls.Add(this.btnKeyMapLayer_1);
+this.tbpKeymap.Controls.Add(this.label4);
+this.tbpKeymap.Controls.Add(this.btnKeyMapLayer_0);
+this.tbpKeymap.Controls.Add(this.chart1);
+this.tbpKeymap.Location = new System.Drawing.Point(4, 24);
+this.tbpKeymap.Margin = new System.Windows.Forms.Padding(4);
+this.tbpKeymap.Name = "tbpKeymap";
+this.tbpKeymap.Padding = new System.Windows.Forms.Padding(4);
+this.tbpKeymap.Size = new System.Drawing.Size(946, 658);
+this.tbpKeymap.TabIndex = 0;
+this.tbpKeymap.Text = "キーマップ";
 // 
 // label11
 // 

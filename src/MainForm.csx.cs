@@ -267,11 +267,7 @@ namespace BralaRel
         private System.ComponentModel.IContainer components = null;
 
         private System.Windows.Forms.TabControl tabControl1;
-        /// <summary>
-        /// Although its name starts with btnOption_, this is a TabPage. ResisterCallbackButton only
-        /// accepts Buttons, so it is never wired there.
-        /// </summary>
-        private System.Windows.Forms.TabPage btnOption_Restart1;
+        private System.Windows.Forms.TabPage tbpKeymap;
         private System.Windows.Forms.TabPage tbpFWupdate;
         /// <summary>
         /// The FW_ group in this name sends its clicks to FWButton_Click.
@@ -586,8 +582,7 @@ namespace BralaRel
         /// </summary>
         private System.Windows.Forms.ComboBox cbOption_SelectKeySetting;
         /// <summary>
-        /// This Option_ button, unlike the TabPage btnOption_Restart1, is a Button, but the Option_
-        /// branch still gives it no handler.
+        /// This Option_ button is a Button, but the Option_ branch still gives it no handler.
         /// </summary>
         private System.Windows.Forms.Button btnOption_Restart;
         private System.Windows.Forms.Label label1;
