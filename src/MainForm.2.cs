@@ -40,7 +40,7 @@ namespace BralaRel
                         {
                             for (int j = 0; j < 10; j++)
                             {
-                                if (KeyMapFunction.KeymapFunc.GetRequestKeyboardParams(4, (ushort)(i * 10 + (ushort)j)))
+                                if (KeyMapFunction.KeymapFunc.GetRequestKeyboardParams(4, (ushort)(i * 10 + j)))
                                 {
                                     this.KeyInfoParam[j] = KeyMapFunction.KeymapFunc.GetKeyboardParams();
                                     this.LoadedKeyMapInfos[i].raw_info[j] = this.KeyInfoParam[j];
@@ -146,11 +146,11 @@ namespace BralaRel
         {
             double[] vertex_data = new double[5];
             // SMSL構造体からデータ変換
-            vertex_data[0] = (double)info.x_pos.val / 100.0;
-            vertex_data[1] = (double)info.y_pos.val / 100.0;
-            vertex_data[2] = (double)info.theta.val;
-            vertex_data[3] = (double)info.x_width.val / 100.0;
-            vertex_data[4] = (double)info.y_width.val / 100.0;
+            vertex_data[0] = info.x_pos.val / 100.0;
+            vertex_data[1] = info.y_pos.val / 100.0;
+            vertex_data[2] = info.theta.val;
+            vertex_data[3] = info.x_width.val / 100.0;
+            vertex_data[4] = info.y_width.val / 100.0;
             ushort colorcode = info.key_color.val;
 
             double[] vert = new double[8];
@@ -202,10 +202,8 @@ namespace BralaRel
                 this.LoadedKeyMapInfos[id].BorderColor = Color.Black;
             }
 
-            string seriese_name = id.ToString();
-
             // シリーズ追加(KeyMapInfosの配列要素を一意に定める文字にする)
-            this.chart1.Series.Add(seriese_name);
+            this.chart1.Series.Add(id.ToString());
             // 多角形を選択
             this.chart1.Series[id].ChartType = SeriesChartType.Line;
             // 色の設定
@@ -246,7 +244,7 @@ namespace BralaRel
 
         private void FirmwareOTA_Login()
         {
-            if (FtpDownloader.ListFtpDirectory(this.tbFW_LoginName.Text.ToString(), this.tbFW_LoginPass.Text.ToString()))
+            if (FtpDownloader.ListFtpDirectory(this.tbFW_LoginName.Text, this.tbFW_LoginPass.Text))
             {
                 this.btnFW_Login.Enabled = false;
                 this.btnFW_Logout.Enabled = true;
@@ -595,12 +593,9 @@ namespace BralaRel
         private void button2_Click(object sender, EventArgs e)
         {
             Color color = this.previewPanel.BackColor;
-            ushort red = color.R;
-            ushort green = color.G;
-            ushort blue = color.B;
 
             //バックライト色、輝度設定
-            UpdateBackLED(red, green, blue, this.trbBackLEDBright.Value);
+            UpdateBackLED(color.R, color.G, color.B, this.trbBackLEDBright.Value);
             //バックライトモード（アニメーション）※10：フレーム足りなくて分けた
             SMSLbridge.KeyInfoParameter led_info = new SMSLbridge.KeyInfoParameter();
             led_info.val = (ushort)(((radioButton1.Checked == true ? 1 : 0) << 1) | ((radioButton2.Checked == true ? 1 : 0) << 2) | ((radioButton3.Checked == true ? 1 : 0) << 3));

@@ -460,17 +460,14 @@ namespace BralaRel
         {
             // e.X and e.Y are in chart1's client pixels, and PixelPositionToValue turns them into
             // axis values for the hit test.
-            int mouseX = e.X;
-            int mouseY = e.Y;
-
             // チャートの領域を取得
             ChartArea chartArea = chart1.ChartAreas[0];  // 使用しているチャートエリアのインデックス
 
             // ピクセル位置から実際の座標値に変換
-            double chartX = chartArea.AxisX.PixelPositionToValue(mouseX);
+            double chartX = chartArea.AxisX.PixelPositionToValue(e.X);
             // Y is converted through AxisY separately. Together the pair gives the clicked point
             // in the same units as x1_pos to y4_pos.
-            double chartY = chartArea.AxisY.PixelPositionToValue(mouseY);
+            double chartY = chartArea.AxisY.PixelPositionToValue(e.Y);
 
             OnChartClick(chartX, chartY);
         }

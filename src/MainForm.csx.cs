@@ -151,9 +151,6 @@ namespace BralaRel
             // The group keeps its trailing underscore, so the comparisons below must use the same
             // spelling and case, for example "KeyMapLayer_" and not "KeyMapLayer".
             var group = list_info[1];
-            // The suffix identifies the specific key or action, for example "KC_A" for
-            // btnBasicKey_KC_A.
-            var name = list_info[2];
 
             // All three key-palette groups share one handler, so basic, function and ten-key
             // buttons send their clicks to KeySelectorButton_Click.
