@@ -275,14 +275,14 @@ namespace BralaRel
                     }
                 }
 
-                byte code2;
+                byte code;
 
-                if (KeymapFunc.TryGetHidKeyCode(TokenList[2], out code2))
+                if (KeymapFunc.TryGetHidKeyCode(TokenList[2], out code))
                 {
                     SelectedKeyMapInfos.type = 1;
                     SelectedKeyMapInfos.memory = 1;
-                    SelectedKeyMapInfos.init = code2;
-                    SelectedKeyMapInfos.val = code2;  // 変換後の値
+                    SelectedKeyMapInfos.init = code;
+                    SelectedKeyMapInfos.val = code;  // 変換後の値
                     SelectedKeyMapInfos.min = 0;          // 最小値は 0 固定
                     SelectedKeyMapInfos.max = 231;        // USB HID キーコードの最大値
                     SelectedKeyMapInfos.edit = 1;
@@ -325,42 +325,42 @@ namespace BralaRel
         {
             var area = chart1.ChartAreas[0];
 
-            for (int pageIndex = 0; pageIndex < (int)Keymap.left_key_num; pageIndex++)
+            for (int keyIndex = 0; keyIndex < (int)Keymap.left_key_num; keyIndex++)
             {
-                var pageInfo = LoadedKeyMapInfos[pageIndex];
+                var keyInfo = LoadedKeyMapInfos[keyIndex];
 
                 // 4つの点をChart上の座標でPointF配列にする
                 PointF[] points = new PointF[]
                 {
                 new PointF(
-                    (float)area.AxisX.ValueToPixelPosition(pageInfo.x1_pos),
-                    (float)area.AxisY.ValueToPixelPosition(pageInfo.y1_pos)),
+                    (float)area.AxisX.ValueToPixelPosition(keyInfo.x1_pos),
+                    (float)area.AxisY.ValueToPixelPosition(keyInfo.y1_pos)),
                 new PointF(
-                    (float)area.AxisX.ValueToPixelPosition(pageInfo.x2_pos),
-                    (float)area.AxisY.ValueToPixelPosition(pageInfo.y2_pos)),
+                    (float)area.AxisX.ValueToPixelPosition(keyInfo.x2_pos),
+                    (float)area.AxisY.ValueToPixelPosition(keyInfo.y2_pos)),
                 new PointF(
-                    (float)area.AxisX.ValueToPixelPosition(pageInfo.x3_pos),
-                    (float)area.AxisY.ValueToPixelPosition(pageInfo.y3_pos)),
+                    (float)area.AxisX.ValueToPixelPosition(keyInfo.x3_pos),
+                    (float)area.AxisY.ValueToPixelPosition(keyInfo.y3_pos)),
                 new PointF(
-                    (float)area.AxisX.ValueToPixelPosition(pageInfo.x4_pos),
-                    (float)area.AxisY.ValueToPixelPosition(pageInfo.y4_pos))
+                    (float)area.AxisX.ValueToPixelPosition(keyInfo.x4_pos),
+                    (float)area.AxisY.ValueToPixelPosition(keyInfo.y4_pos))
                 };
 
                 float centerX = (points[0].X + points[1].X + points[2].X + points[3].X) / 4f;
                 float centerY = (points[0].Y + points[1].Y + points[2].Y + points[3].Y) / 4f;
 
                 // 塗りつぶし用のブラシ
-                using var brush = new SolidBrush(LoadedKeyMapInfos[pageIndex].BodyColor);
+                using var brush = new SolidBrush(LoadedKeyMapInfos[keyIndex].BodyColor);
                 e.Graphics.FillPolygon(brush, points);
 
                 // ポリゴンの枠線を描画
-                using var pen = new Pen(LoadedKeyMapInfos[pageIndex].BorderColor);
+                using var pen = new Pen(LoadedKeyMapInfos[keyIndex].BorderColor);
                 e.Graphics.DrawPolygon(pen, points);
 
                 // キー名テキストを描画
-                string text = LoadedKeyMapInfos[pageIndex].draw_text;
+                string text = LoadedKeyMapInfos[keyIndex].draw_text;
                 Brush textBrush = Brushes.Black;                    // 黒色
-                if (LoadedKeyMapInfos[pageIndex].BodyColor == Color.FromArgb(0, 0, 0))
+                if (LoadedKeyMapInfos[keyIndex].BodyColor == Color.FromArgb(0, 0, 0))
                 {
                     textBrush = Brushes.White;
                 }
@@ -421,8 +421,8 @@ namespace BralaRel
         }
         private void btnKeymapUpdateMap_Click(object sender, EventArgs e)
         {
-            var num = HIDController.hid.ExistUSBDevice();
-            switch (num)
+            var device_mode = HIDController.hid.ExistUSBDevice();
+            switch (device_mode)
             {
                 case 0:
                     MessageBox.Show("デバイスが接続されていません", "接続エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -64,20 +64,20 @@ namespace BralaRel
                             this.KeyMapInfos[i].y_width = KeyInfoParam[8];
                             this.KeyMapInfos[i].key_color = KeyInfoParam[9];
 
-                            byte just_code = 0;
+                            byte layer_code = 0;
                             switch (this.LoadedKeyMapInfos[i].SelectedLayer)
                             {
                                 case 0:
-                                    just_code = (byte)this.KeyMapInfos[i].usage_id_1.val;    //代表してレイヤ0のキーコードから文字情報を引く
+                                    layer_code = (byte)this.KeyMapInfos[i].usage_id_1.val;    //代表してレイヤ0のキーコードから文字情報を引く
                                     break;
                                 case 1:
-                                    just_code = (byte)this.KeyMapInfos[i].usage_id_2.val;    //代表してレイヤ1のキーコードから文字情報を引く
+                                    layer_code = (byte)this.KeyMapInfos[i].usage_id_2.val;    //代表してレイヤ1のキーコードから文字情報を引く
                                     break;
                                 case 2:
-                                    just_code = (byte)this.KeyMapInfos[i].usage_id_3.val;    //代表してレイヤ2のキーコードから文字情報を引く
+                                    layer_code = (byte)this.KeyMapInfos[i].usage_id_3.val;    //代表してレイヤ2のキーコードから文字情報を引く
                                     break;
                                 case 3:
-                                    just_code = (byte)this.KeyMapInfos[i].usage_id_4.val;    //代表してレイヤ3のキーコードから文字情報を引く
+                                    layer_code = (byte)this.KeyMapInfos[i].usage_id_4.val;    //代表してレイヤ3のキーコードから文字情報を引く
                                     break;
                             }
                             if (this.KeyMapInfos[i].usage_id_1.init == 0 && this.KeyMapInfos[i].usage_id_2.init == 0 && this.KeyMapInfos[i].usage_id_3.init == 0 && this.KeyMapInfos[i].usage_id_4.init == 0)
@@ -87,7 +87,7 @@ namespace BralaRel
                                 this.KeyMapInfos[i].y_width.val = 0;
                             }
 
-                            if (KeyMapFunction.KeymapFunc.TryGetLabelFromHidCode(just_code, out var label))
+                            if (KeyMapFunction.KeymapFunc.TryGetLabelFromHidCode(layer_code, out var label))
                             {
                                 this.LoadedKeyMapInfos[i].draw_text = label;
                             }

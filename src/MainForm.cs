@@ -433,11 +433,11 @@ namespace BralaRel
 
                 // The body is filled before the outline is drawn, so the border stays visible over
                 // it. OnChartClick sets BorderColor to light green to mark a clicked key.
-                using var p = new SolidBrush(LoadedKeyMapInfos[i].BodyColor);
-                e.Graphics.FillPolygon(p, corners);     // 色塗り
+                using var brush = new SolidBrush(LoadedKeyMapInfos[i].BodyColor);
+                e.Graphics.FillPolygon(brush, corners);     // 色塗り
 
-                using var myPen = new Pen(LoadedKeyMapInfos[i].BorderColor);
-                e.Graphics.DrawPolygon(myPen, corners); // 四角で囲む
+                using var pen = new Pen(LoadedKeyMapInfos[i].BorderColor);
+                e.Graphics.DrawPolygon(pen, corners); // 四角で囲む
 
                 var drawText = LoadedKeyMapInfos[i].draw_text;
                 Brush foreColor = Brushes.Black; // 初期化
@@ -516,8 +516,8 @@ namespace BralaRel
         {
             // A result of 0 shows a not-connected error and 2 shows an update-mode error. Both
             // return before anything is sent, and every other value continues.
-            int err = HIDController.UsbHidDevice.ExistUSBDevice();
-            switch (err)
+            int device_mode = HIDController.UsbHidDevice.ExistUSBDevice();
+            switch (device_mode)
             {
                 case 0:
                     MessageBox.Show("デバイスが接続されていません", "接続エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
