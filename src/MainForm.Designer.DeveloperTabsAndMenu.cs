@@ -15,8 +15,6 @@ namespace BralaRel
 {
     public partial class MainForm : Form
     {
-        #region PartialMethod
-
         /// <summary>
         /// Creates none of the controls it configures, so they must already exist before this runs;
         /// it only sets properties, wires three events and finishes layout.
@@ -533,8 +531,5 @@ namespace BralaRel
             ResumeLayout(false);
             PerformLayout();
         }
-
-        #endregion
-
     }
 }
