@@ -458,7 +458,7 @@ namespace BralaRel
             updateUIParamFromIniFile(Ini_result, panelResultKeys, section);
 
             //選択中のキー配列を適用する
-            KeyMapFunction.KeymapFunc.ApplyKeymap((this.cbOption_SelectKeySetting.Text));
+            KeyMapFunction.KeymapFunc.ApplyKeymap(this.cbOption_SelectKeySetting.Text);
             cbOption_SelectKeySetting.SelectedIndexChanged += this.cbOption_SelectKeySetting_SelectedIndexChanged;
 
             //ロード済みのデータ枠を初期化する
@@ -559,8 +559,7 @@ namespace BralaRel
 
         public Dictionary<string, string> LoadSettingFile(string path, string section)
         {
-            Encoding utf8 = System.Text.Encoding.GetEncoding("UTF-8");
-            return IniController.IniCtrl.readSectionAllParams(path, section, "", utf8);
+            return IniController.IniCtrl.readSectionAllParams(path, section, "", Encoding.GetEncoding("UTF-8"));
         }
 
 
